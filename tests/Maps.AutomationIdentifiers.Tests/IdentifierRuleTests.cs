@@ -15,6 +15,17 @@ namespace Maps.AutomationIdentifiers.Tests
             .ToArray();
 
         [Fact]
+        public void EveryIdentifierClassIsStatic()
+        {
+            var instantiable = typeof(MapsIdentifiers).Assembly.GetExportedTypes()
+                .Where(type => !(type.IsAbstract && type.IsSealed))
+                .Select(type => type.FullName)
+                .ToList();
+
+            Assert.True(instantiable.Count == 0, string.Join(", ", instantiable) + " can be instantiated");
+        }
+
+        [Fact]
         public void EveryIdIsDistinctFromEveryOtherId()
         {
             var shared = Ids.GroupBy(id => id.Id)

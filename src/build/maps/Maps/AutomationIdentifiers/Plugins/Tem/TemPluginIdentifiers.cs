@@ -1,7 +1,7 @@
 namespace Maps.AutomationIdentifiers.Plugins.Tem
 {
     // Identifiers for Maps.Plugins.Tem.UI
-    public class TemPluginIdentifiers
+    public static class TemPluginIdentifiers
     {
         public const string InstrumentModeLabel = "TemTemPluginIdentifiersInstrumentModeLabel";
     }
