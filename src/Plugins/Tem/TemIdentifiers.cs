@@ -50,7 +50,7 @@ namespace Maps.AutomationIdentifiers.Plugins.Tem
         public const string AutomaticHistogramStretchingMenuItem = "TemSettingsOptionsMenuItemsIdentifiersAutomaticHistogramStretchingMenuItem";
     }
 
-public static class TilingCorrectionsIdentifiers
+    public static class TilingCorrectionsIdentifiers
     {
         public const string TilingCorrectionsView = "TemTilingCorrectionsIdentifiersTilingCorrectionsView";
         public const string TemTab = "TemTilingCorrectionsIdentifiersTemTab";
